@@ -197,7 +197,7 @@ namespace sablona
                 var Files = d.GetFiles();
                 foreach (var file in Files)
                 {
-                    if (file.ToString().Trim().EndsWith(sExtension)) list.Add(file.ToString());
+                    if (file.ToString().Trim().EndsWith(sExtension)) list.Add(file.Name);
                 }
                 return list;
             }
@@ -316,7 +316,7 @@ namespace sablona
 
             foreach (var it in _listLessonContent)
             {
-                richTextBox1.SelectedText = it + "\r\n";
+                richTextBox1.SelectedText = it + "\n";
             }
 
             Text = "Lesson: " + _sNazevLekce;
