@@ -68,12 +68,12 @@ namespace sablona
         #region KeyHandler
         private void MujKeyDownHandler(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 17)
+            if (e.KeyCode == Keys.ControlKey)
             {
                 _bZmacknutoCTRL = true;
             }
 
-            if (e.KeyValue == 16)
+            if (e.KeyCode == Keys.ShiftKey)
             {
                 _bZmacknutSHIFT = true;
 
@@ -90,11 +90,11 @@ namespace sablona
         }
         private void MujKeyUpHandler(object sender, KeyEventArgs e)
         {
-            if (e.KeyValue == 17)
+            if (e.KeyCode == Keys.ControlKey)
             {
                 _bZmacknutoCTRL = false;
             }
-            if (e.KeyValue == 16)
+            if (e.KeyCode == Keys.ShiftKey)
             {
                 _bZmacknutSHIFT = false;
             }

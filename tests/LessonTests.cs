@@ -43,6 +43,23 @@ namespace sablona.Tests
         }
 
         [Fact]
+        public void CtrlShiftPutsTheCursorOnTheFirstUnderscore()
+        {
+            using (var form = Ui.Open())
+            {
+                Ui.Menu(form, "lessonToolStripMenuItem", "lekce1txt").PerformClick();
+                var typed = Ui.Find<RichTextBox>(form, "richTextBox2");
+                typed.Text = "fj_f _fjf";
+                var keyDown = typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+
+                keyDown.Invoke(typed, new object[] { new KeyEventArgs(Keys.ControlKey | Keys.Control) });
+                keyDown.Invoke(typed, new object[] { new KeyEventArgs(Keys.ShiftKey | Keys.Control | Keys.Shift) });
+
+                Assert.Equal(2, typed.SelectionStart);
+            }
+        }
+
+        [Fact]
         public void TypingPastTheLessonsEndSaysItIsFinished()
         {
             using (var form = Ui.Open())
