@@ -146,7 +146,6 @@ namespace sablona
             var nDvojte4ka = s.IndexOf(':');
 
             var sFirst = "";
-            var sThisExeption = ex.ToString();
 
             //zajisteni aby soubory nebyli dlouhe jmeno .....
             var sPath = @"G:\docum_nty";
@@ -171,7 +170,7 @@ namespace sablona
                 sFirst = sHlavicka + ex;
             }
 
-            var fEx = new FormException(sFirst, sThisExeption);
+            var fEx = new FormException(sFirst, s);
             fEx.ShowDialog();
         }
         #endregion
@@ -549,8 +548,6 @@ namespace sablona
                     i++;
                 }
 
-                var folderPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "NetSpell");
-
                 var filePath = Path.Combine(Application.StartupPath, jmenoSouboru);
 
                 var js = "";
@@ -642,7 +639,6 @@ namespace sablona
             var nDvojte4ka = s.IndexOf(':');
 
             var sFirst = "";
-            var sThisExeption = ex.ToString();
 
             //zajisteni aby soubory nebyli dlouhe jmeno .....
             var sPath = @"G:\docum_nty";
@@ -667,7 +663,7 @@ namespace sablona
                 sFirst = sHlavicka + ex;
             }
 
-            var fEx = new FormException(sFirst, sThisExeption);
+            var fEx = new FormException(sFirst, s);
             fEx.ShowDialog();
         }
 
@@ -905,8 +901,7 @@ namespace sablona
         #region TIMER and SETTINGS TIMER
         private int dateFC()
         {
-            var myDateTime = new DateTime();
-            myDateTime = DateTime.Now;
+            var myDateTime = DateTime.Now;
 
             var n = myDateTime.Minute * 60 * 1000 + myDateTime.Second * 1000 + myDateTime.Millisecond;
             return n;
