@@ -733,7 +733,7 @@ namespace sablona
                 var sVersionData = sr.ReadToEnd();
 
                 var i = 0;
-                var nVersionis = "";
+                var sVersionOnWeb = "";
                 var sConst = "<!--version ex: 1.0.2.0-->";
                 var bVersionFound = false;
 
@@ -751,13 +751,13 @@ namespace sablona
 
                 if (i != -1 && j != -1)
                 {
-                    nVersionis = sVersionData.Substring(i + sConst.Length, j - (i + sConst.Length));
-                    nVersionis = nVersionis.Trim();
-                    nVersionis = nVersionis.Replace(".", "");
+                    sVersionOnWeb = sVersionData.Substring(i + sConst.Length, j - (i + sConst.Length));
+                    sVersionOnWeb = sVersionOnWeb.Trim();
+                    sVersionOnWeb = sVersionOnWeb.Replace(".", "");
 
-                    if (nVersionis.Length < 5)
+                    if (sVersionOnWeb.Length < 5)
                     {
-                        nVersionOnWeb = Convert.ToInt32(nVersionis);
+                        nVersionOnWeb = Convert.ToInt32(sVersionOnWeb);
                         bVersionFound = true;
 
                         if (nVersionOnWeb > nVersionMy)
@@ -788,7 +788,7 @@ namespace sablona
                             }
                             else
                             {
-                                var result1 = MessageBox.Show("This Version available:\n" + nVersionis + "\n" + sTextChange + "\nOpen download site?", "Your version is: " + version, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                                var result1 = MessageBox.Show("This Version available:\n" + sVersionOnWeb + "\n" + sTextChange + "\nOpen download site?", "Your version is: " + version, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                                 if (result1 == DialogResult.Yes) Process.Start("http://typing-tutor.example/download/" + sName + ".php");
                             }
                         }
